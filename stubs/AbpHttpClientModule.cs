@@ -1,0 +1,18 @@
+// Stands in for Volo.Abp.Http.Client, which no registry here serves; it generates no proxies.
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Http.Client;
+
+public class AbpHttpClientModule : AbpModule
+{
+}
+
+public static class ServiceCollectionHttpClientProxyExtensions
+{
+    public static IServiceCollection AddHttpClientProxies(this IServiceCollection services, Assembly assembly, string remoteServiceName)
+    {
+        return services;
+    }
+}
